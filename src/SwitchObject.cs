@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class SwitchObject : MonoBehaviour
+{
+    public Transform target;
+    void OnCollisionEnter(Collision collision)
+    {
+        // Any collider touching this switch removes the target, not only the player.
+        Destroy(target.gameObject);
+    }
+}
