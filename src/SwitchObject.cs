@@ -6,6 +6,6 @@ public class SwitchObject : MonoBehaviour
     void OnCollisionEnter(Collision collision)
     {
         // Any collider touching this switch removes the target, not only the player.
-        Destroy(target.gameObject);
+        if (target != null) Destroy(target.gameObject);
     }
 }
